@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// run time, so everything here exists to be compiled, not run.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The stubs below share one pattern, and only the type named in the method differs. The UI

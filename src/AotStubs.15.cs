@@ -13,8 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// them by reflection at run time. Deleting a stub can strip the matching code from player
     /// builds even though the editor still works.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each type gets three stubs in the same shape: truth test, equality and inequality. Add
