@@ -24,5 +24,29 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>());
             }
         }
+
+        [Fact]
+        public void EachPreservedStubKeepsTheOperatorItsNameSaysAndItsInvoker()
+        {
+            var stubs = Example.Program.Read(typeof(AotStubs).Assembly.Location);
+            Assert.Equal(970, stubs.Count);
+            foreach (var stub in stubs)
+            {
+                var match = StubName.Match(stub.Key);
+                Assert.True(match.Success, stub.Key);
+                var operand = match.Groups["type"].Value == "UnityEngine_RaycastHit2D" ? "UnityEngine.RaycastHit2D" : "UnityEngine.Object";
+                var op = match.Groups["op"].Value;
+                var operands = op == "op_Implicit" ? new[] { operand } : new[] { operand, operand };
+                var invoker = $"Unity.VisualScripting.StaticFunctionInvoker`{operands.Length + 1}<{string.Join(",", operands)},System.Boolean>";
+                var expected = new[]
+                {
+                    $"{operand}::{op}({string.Join(",", operands)})",
+                    $"{invoker}::.ctor(System.Reflection.MethodInfo)",
+                    $"{invoker}::Invoke(System.Object,{string.Join(",", operands)})",
+                    $"{invoker}::Invoke(System.Object)",
+                };
+                Assert.True(expected.OrderBy(m => m).SequenceEqual(stub.Value.OrderBy(m => m)), $"{stub.Key}: {string.Join(", ", stub.Value)}");
+            }
+        }
     }
 }
