@@ -6,6 +6,31 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {
+        [Preserve]
+        public static void UnityEngine_Material_op_Implicit()
+        {
+            Object UnityObject = null;
+
+            _ = (bool)UnityObject;
+
+            var i0 = new StaticFunctionInvoker<Object, bool>(null);
+            i0.Invoke(null, UnityObject);
+            i0.Invoke(null);
+        }
+
+        [Preserve]
+        public static void UnityEngine_Material_op_Equality()
+        {
+            Object newMaterial = null;
+            Object originalMaterial = null;
+
+            _ = newMaterial == originalMaterial;
+
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, newMaterial, originalMaterial);
+            i0.Invoke(null);
+        }
+
         /// <summary>
         /// Preserve keeps the managed code stripper from removing this method even though nothing
         /// here calls it. Without it the method would be stripped, and the operator and invoker

@@ -19,6 +19,19 @@ namespace Unity.VisualScripting.Generated.Aot
     public partial class AotStubs
     {
         /// <summary>
+        /// Truth-test stub for the player connection type.
+        /// </summary>
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit()
+        {
+            UnityEngine.Object __arg1 = null;
+            var __op_result = (System.Boolean) __arg1;
+            var __unityengine_networking_playerconnection_playerconnection_op_implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            __unityengine_networking_playerconnection_playerconnection_op_implicit.Invoke(null, __arg1);
+            __unityengine_networking_playerconnection_playerconnection_op_implicit.Invoke(null);
+        }
+
+        /// <summary>
         /// Stub for the equality operator as exposed on this player connection type. The Preserve
         /// attribute keeps the method, and so everything it references, from being removed by
         /// managed code stripping. The body exists so the ahead-of-time compiler sees each operator

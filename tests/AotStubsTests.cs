@@ -16,12 +16,19 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         {
             Assert.NotNull(typeof(AotStubs).GetCustomAttribute<PreserveAttribute>());
             var stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static);
-            Assert.Equal(970, stubs.Length);
+            Assert.Equal(973, stubs.Length);
             foreach (var stub in stubs)
             {
                 Assert.Matches(StubName, stub.Name);
                 Assert.Empty(stub.GetParameters());
                 Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>());
+            }
+            foreach (var type in stubs.GroupBy(s => StubName.Match(s.Name).Groups["type"].Value))
+            {
+                var expected = type.Key == "UnityEngine_RaycastHit2D"
+                    ? new[] { "op_Implicit" }
+                    : new[] { "op_Equality", "op_Implicit", "op_Inequality" };
+                Assert.Equal(expected, type.Select(s => StubName.Match(s.Name).Groups["op"].Value).OrderBy(op => op));
             }
         }
 
@@ -29,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         public void EachPreservedStubKeepsTheOperatorItsNameSaysAndItsInvoker()
         {
             var stubs = Example.Program.Read(typeof(AotStubs).Assembly.Location);
-            Assert.Equal(970, stubs.Count);
+            Assert.Equal(973, stubs.Count);
             foreach (var stub in stubs)
             {
                 var match = StubName.Match(stub.Key);
