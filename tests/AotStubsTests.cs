@@ -23,12 +23,12 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 Assert.Empty(stub.GetParameters());
                 Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>());
             }
-            foreach (var type in stubs.GroupBy(s => StubName.Match(s.Name).Groups["type"].Value))
+            foreach (var type in stubs.Select(s => StubName.Match(s.Name)).GroupBy(m => m.Groups["type"].Value))
             {
                 var expected = type.Key == "UnityEngine_RaycastHit2D"
                     ? new[] { "op_Implicit" }
                     : new[] { "op_Equality", "op_Implicit", "op_Inequality" };
-                Assert.Equal(expected, type.Select(s => StubName.Match(s.Name).Groups["op"].Value).OrderBy(op => op));
+                Assert.Equal(expected, type.Select(m => m.Groups["op"].Value).OrderBy(op => op));
             }
         }
 
