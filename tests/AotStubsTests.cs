@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -43,13 +42,14 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 Assert.True(match.Success, stub.Key);
                 var operand = match.Groups["type"].Value == "UnityEngine_RaycastHit2D" ? "UnityEngine.RaycastHit2D" : "UnityEngine.Object";
                 var op = match.Groups["op"].Value;
-                var operands = op == "op_Implicit" ? new[] { operand } : new[] { operand, operand };
-                var invoker = $"Unity.VisualScripting.StaticFunctionInvoker`{operands.Length + 1}<{string.Join(",", operands)},System.Boolean>";
+                var arity = op == "op_Implicit" ? 1 : 2;
+                var operands = string.Join(",", Enumerable.Repeat(operand, arity));
+                var invoker = $"Unity.VisualScripting.StaticFunctionInvoker`{arity + 1}<{operands},System.Boolean>";
                 var expected = new[]
                 {
-                    $"{operand}::{op}({string.Join(",", operands)})",
+                    $"{operand}::{op}({operands})",
                     $"{invoker}::.ctor(System.Reflection.MethodInfo)",
-                    $"{invoker}::Invoke(System.Object,{string.Join(",", operands)})",
+                    $"{invoker}::Invoke(System.Object,{operands})",
                     $"{invoker}::Invoke(System.Object)",
                 };
                 Assert.True(expected.OrderBy(m => m).SequenceEqual(stub.Value.OrderBy(m => m)), $"{stub.Key}: {string.Join(", ", stub.Value)}");
