@@ -54,14 +54,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // only use instantiations that were compiled ahead of time. The type arguments must
             // match the operator's signature exactly, or the compiled instantiation will not be
             // the one the graph asks for.
-            var __unityengine_networking_playerconection_playerconnection_op_equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var __unityengine_networking_playerconnection_playerconnection_op_equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling the typed overload with both operands keeps that overload of the invoker
             // compiled for these type arguments.
-            __unityengine_networking_playerconection_playerconnection_op_equality.Invoke(null, __arg1, __arg2);
+            __unityengine_networking_playerconnection_playerconnection_op_equality.Invoke(null, __arg1, __arg2);
             // Calling the target-only overload keeps that second entry point compiled as well.
             // Each Invoke overload is a separate method that has to be reached from code for it to
             // survive stripping.
-            __unityengine_networking_playerconection_playerconnection_op_equality.Invoke(null);
+            __unityengine_networking_playerconnection_playerconnection_op_equality.Invoke(null);
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // two null references as equal. The values do not matter here: only the reference to
             // the operator does.
             var __op_result = __arg1 != __arg2;
-            var __unityengine_networking_playerconection_playerconnection_op_inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __unityengine_networking_playerconection_playerconnection_op_inequality.Invoke(null, __arg1, __arg2);
-            __unityengine_networking_playerconection_playerconnection_op_inequality.Invoke(null);
+            var __unityengine_networking_playerconnection_playerconnection_op_inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            __unityengine_networking_playerconnection_playerconnection_op_inequality.Invoke(null, __arg1, __arg2);
+            __unityengine_networking_playerconnection_playerconnection_op_inequality.Invoke(null);
         }
 
         /// <summary>
