@@ -23,9 +23,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           // Referencing the operator keeps UnityEngine.Object.op_Equality itself in the build.
           // Unity's == also treats a destroyed object as equal to null, so two nulls, or a
-          // destroyed object and null, give true. The outer cast changes nothing, because ==
-          // already yields bool.
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          // destroyed object and null, give true.
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           // An ahead-of-time compiler must see this closed generic type, with two
@@ -49,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           // Unity's != is the negation of its ==, so a destroyed object compared with null gives
           // false, and two nulls give false.
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           // _c38 here and _c37 above are the same closed generic type as the _c20 and _c21 used
@@ -69,10 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          // The inner cast calls UnityEngine.Object's implicit bool operator, and the outer one is
-          // a no-op. The operator yields false for null and for a destroyed object, and true only
-          // for a live one.
-          bool __value__ = (bool)((bool) __obj_arg0);
+          // The cast calls UnityEngine.Object's implicit bool operator. The operator yields false
+          // for null and for a destroyed object, and true only for a live one.
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           // One parameter plus the bool result matches the truth-test operator. This is a
@@ -92,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -106,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -123,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -137,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -151,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -168,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -182,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -196,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -213,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -227,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -241,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -258,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -272,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -286,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -302,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -316,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -330,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -347,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -361,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -375,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -391,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -405,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -419,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -439,8 +437,8 @@ namespace Unity.VisualScripting.Generated.Aot
         // converts to false.
         UnityEngine.RaycastHit2D __obj_arg0 = new UnityEngine.RaycastHit2D();
         {
-          // There is no inner cast through UnityEngine.Object here, because the operator is
-          // defined on the struct and already returns bool.
+          // The cast does not go through UnityEngine.Object here, because the operator is defined
+          // on the struct and already returns bool.
           bool __value__ = (bool) __obj_arg0;
         }
         {
@@ -460,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -477,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -491,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -508,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -522,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -536,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -552,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -566,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -580,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -596,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -610,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -624,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -640,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -654,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -668,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -684,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -698,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -712,7 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -729,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -743,7 +741,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -757,7 +755,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -773,7 +771,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -787,7 +785,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -801,7 +799,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -817,7 +815,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -831,7 +829,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -845,7 +843,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -861,7 +859,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -875,7 +873,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 == __obj_arg1);
+          bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -889,7 +887,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object __obj_arg0 = null;
         UnityEngine.Object __obj_arg1 = null;
         {
-          bool __value__ = (bool)(__obj_arg0 != __obj_arg1);
+          bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -905,7 +903,7 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         UnityEngine.Object __obj_arg0 = null;
         {
-          bool __value__ = (bool)((bool) __obj_arg0);
+          bool __value__ = (bool) __obj_arg0;
         }
         {
           StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);

@@ -38,7 +38,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// so that ahead-of-time compilation emits native code for it. Visual scripts build the
 			// same invoker by reflection at run time, and a generic type with no compiled body
 			// would fail then.
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// Both Invoke overloads are referenced, the one with explicit arguments and the one
 			// without, so neither gets stripped. The graph runtime may reach the operator through
 			// either.
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool r0 = (bool)s0;
 			// This is a one-argument invoker for the bool conversion. It has different type
 			// arguments from the comparison invokers, so it needs its own instantiation.
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			// The argument-less overload is referenced here as well, for the same reason as in the
 			// comparison stubs.
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is Unity's == overload. Two null operands give true, and a destroyed object
 			// also equals null.
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -403,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -602,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -672,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -729,7 +729,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 != s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
@@ -744,7 +744,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object s0 = null;
 			bool r0 = (bool)s0;
-			var i0 = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, bool>(null);
 			i0.Invoke(null, s0);
 			i0.Invoke(null);
 		}
@@ -755,7 +755,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object s0 = null;
 			Object s1 = null;
 			var r0 = s0 == s1;
-			var i0 = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
 			i0.Invoke(null, s0, s1);
 			i0.Invoke(null);
 		}
