@@ -1,7 +1,4 @@
-using System;
-using System.Linq.Expressions;
 using Unity.VisualScripting;
-using UnityEngine.Scripting;
 
 
 namespace Unity.VisualScripting.Generated.Aot {

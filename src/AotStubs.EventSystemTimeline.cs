@@ -1,8 +1,3 @@
-using System;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using Unity.VisualScripting;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

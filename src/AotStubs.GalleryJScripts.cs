@@ -3,17 +3,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
 	using UnityEngine.Scripting;
-	using System;
-	using System.Reflection;
-	using UnityEngine;
-	using UnityEngine.Tilemaps;
-	using UnityEngine.Audio;
-	using UnityEngine.UI;
-	using UnityEngine.Video;
-	using UnityEngine.VFX;
-	using UnityEngine.Playables;
-	using UnityEngine.EventSystems;
-	using TMPro;
 	using Object = UnityEngine.Object;
 
 	public partial class AotStubs

@@ -1,18 +1,4 @@
-using System;
 using Unity.VisualScripting;
-using UnityEngine;
-using UnityEngine.Networking;
-using Unity.VisualScripting.FullSerializer;
-using Unity.VisualScripting.FullSerializer.Internal;
-using Unity.VisualScripting.Dependencies.NCalc;
-using Unity.VisualScripting.Antlr3.Runtime;
-using System.Runtime.CompilerServices;
-using UnityEngine.Playables;
-using UnityEngine.UI;
-using UnityEngine.Serialization;
-using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using UnityEngine.Experimental;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,8 +1,4 @@
-using System;
-using DynamicMethod = Unity.VisualScripting.Dependencies.Sdk.DynamicMethod;
 using Unity.VisualScripting;
-using UnityEngine.Scripting;
-using Unity.VisualScripting.Generated;
 namespace Unity.VisualScripting.Generated.Aot
 {
        public partial class AotStubs

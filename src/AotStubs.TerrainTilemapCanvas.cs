@@ -1,11 +1,5 @@
-using System;
-
-using Unity.VisualScripting.FullSerializer;
 using Unity.VisualScripting;
-
-using UnityEngine;
 using UnityEngine.Scripting;
-using Object = UnityEngine.Object;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

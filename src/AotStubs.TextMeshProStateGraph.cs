@@ -1,6 +1,3 @@
-using System;
-using TMPro;
-using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 using System.Reflection;

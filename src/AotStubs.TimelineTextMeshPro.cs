@@ -1,7 +1,4 @@
 using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngine.UI;
-using TMPro;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,10 +1,4 @@
-using System;
-using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.UIElements;
 using Unity.VisualScripting;
-using Unity.VisualScripting.FullSerializer;
-using Unity.VisualScripting.FullSerializer.Internal;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -3,9 +3,7 @@
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-	using System;
 	using UnityEngine.Scripting;
-	using UnityEngine;
 
 	public partial class AotStubs
 	{

@@ -1,6 +1,4 @@
-using System;
 using System.Reflection;
-using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 

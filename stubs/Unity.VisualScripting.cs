@@ -55,9 +55,3 @@ namespace Unity.VisualScripting
 
     public class StateMachine : UnityEngine.Object { }
 }
-
-namespace Unity.VisualScripting.FullSerializer { }
-namespace Unity.VisualScripting.FullSerializer.Internal { }
-namespace Unity.VisualScripting.Dependencies.NCalc { }
-namespace Unity.VisualScripting.Antlr3.Runtime { }
-namespace Unity.VisualScripting.Dependencies.Sdk.DynamicMethod { }

@@ -1,5 +1,5 @@
-// A plain stand-in for the Unity engine: only the types and namespaces that src/ names, so the
-// AOT stubs compile and run outside the engine. It is not Unity.
+// A plain stand-in for the Unity engine: only the types that src/ names, so the AOT stubs
+// compile and run outside the engine. It is not Unity.
 namespace UnityEngine
 {
     /// <summary>
@@ -49,17 +49,3 @@ namespace UnityEngine.Scripting
     {
     }
 }
-
-namespace UnityEngine.UI { }
-namespace UnityEngine.UIElements { }
-namespace UnityEngine.Networking { }
-namespace UnityEngine.Playables { }
-namespace UnityEngine.Events { }
-namespace UnityEngine.EventSystems { }
-namespace UnityEngine.Serialization { }
-namespace UnityEngine.Rendering { }
-namespace UnityEngine.Experimental { }
-namespace UnityEngine.Tilemaps { }
-namespace UnityEngine.Audio { }
-namespace UnityEngine.Video { }
-namespace UnityEngine.VFX { }
