@@ -31,13 +31,13 @@ namespace Unity.VisualScripting.Generated.Aot
           // UnityEngine.Object parameters and a bool result, before it can emit native code for
           // the invoker. The constructor gets null because only the type and its members need to
           // be referenced here.
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
           // References the Invoke overload that takes the target and both operands. The target is
           // null because the operator is static.
-          _c37.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
           // References the overload that takes only the target. Each call keeps its own overload
           // referenced for this closed type, so both calls are needed.
-          _c37.Invoke(null);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -51,12 +51,11 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          // _c38 here and _c37 above are the same closed generic type as the _c20 and _c21 used
-          // further down. Only the local name differs, and repeating the type adds no new
-          // instantiation.
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c38.Invoke(null, __obj_arg0, __obj_arg1);
-          _c38.Invoke(null);
+          // This is the same closed generic type as in the equality stub above and the comparison
+          // stubs further down. Repeating the type adds no new instantiation.
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -75,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           // One parameter plus the bool result matches the truth-test operator. This is a
           // different closed type from the two-operand invoker used for == and !=.
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -93,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -107,14 +106,13 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
-      /// ConstantForce reuses the names _c19, _c20 and _c21. They are the same closed types as for
-      /// SphereCollider, and each local lives only in its own block, so the names never clash.
+      /// ConstantForce uses the same closed invoker types as SphereCollider.
       /// </summary>
       [UnityEngine.Scripting.Preserve]
       public static void UnityEngine_ConstantForce_op_Implicit()
@@ -124,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -138,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -152,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -169,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -183,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -197,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -214,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -228,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -242,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -259,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -273,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -287,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -303,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -317,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -331,9 +329,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -348,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -362,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -376,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -392,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -406,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -420,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -444,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           // RaycastHit2D is the parameter type here, so the native code for this invoker is
           // separate from every UnityEngine.Object instantiation in the file.
-          StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool> _c22 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
-          _c22.Invoke(null, __obj_arg0);
-          _c22.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool> invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -461,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -478,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -492,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -509,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -523,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -537,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -553,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -567,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -581,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -597,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -611,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -625,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -641,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -655,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -669,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -685,9 +683,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -699,9 +697,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -713,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -730,9 +728,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -744,9 +742,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -758,9 +756,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -774,9 +772,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -788,9 +786,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -802,9 +800,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -818,9 +816,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -832,9 +830,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -846,9 +844,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -862,9 +860,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -876,9 +874,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 == __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c20.Invoke(null, __obj_arg0, __obj_arg1);
-          _c20.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       [UnityEngine.Scripting.Preserve]
@@ -890,9 +888,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = __obj_arg0 != __obj_arg1;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _c21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-          _c21.Invoke(null, __obj_arg0, __obj_arg1);
-          _c21.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0, __obj_arg1);
+          invoker.Invoke(null);
         }
       }
       /// <summary>
@@ -906,9 +904,9 @@ namespace Unity.VisualScripting.Generated.Aot
           bool __value__ = (bool) __obj_arg0;
         }
         {
-          StaticFunctionInvoker<UnityEngine.Object, bool> _c19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-          _c19.Invoke(null, __obj_arg0);
-          _c19.Invoke(null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, __obj_arg0);
+          invoker.Invoke(null);
         }
       }
     }
