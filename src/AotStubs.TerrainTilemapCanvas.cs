@@ -26,15 +26,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The instantiation has three type arguments: two UnityEngine.Object inputs and the
 			// bool result, matching the operator's signature. The same instantiation is reused by
 			// every equality and inequality stub in this region.
-			method.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
 			// Keep this call even though the line above names the same invoker type. The two
 			// Invoke calls have different arities, so they bind to different overloads, and
 			// referencing one does not reference the other.
-			method.Invoke(null); // Hint for return type
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -70,11 +70,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// This invoker has two type arguments, the single input and the bool result, not the
 			// three that the comparison stubs use.
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -307,9 +307,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -695,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -708,9 +708,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -737,9 +737,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -763,9 +763,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -778,9 +778,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -791,9 +791,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -804,9 +804,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj != obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		/// <summary>
@@ -819,9 +819,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (System.Boolean)obj;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		[Preserve]
@@ -832,9 +832,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = obj == obj2;
 
 			// Can be used as an AOT hint for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> with AOT generic virtual method support
-			var method = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			method.Invoke(null, obj, obj2); // Hint for parameters
-			method.Invoke(null); // Hint for return type
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, obj, obj2); // Hint for parameters
+			invoker.Invoke(null); // Hint for return type
 		}
 
 		#endregion
